@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace RadGridViewSample
+{
+    public partial class App : Application
+    {
+
+    }
+}
