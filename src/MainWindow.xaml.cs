@@ -50,7 +50,7 @@ namespace RadGridViewSample
             return subWindow;
         }
 
-        protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
+        protected override void OnClosing(CancelEventArgs e)
         {
             base.OnClosing(e);
             if (subWindow != null)

@@ -28,7 +28,7 @@ namespace RadGridViewSample
             get { return this.targets; }
         }
 
-        public static SubWindow Show(System.Collections.ObjectModel.ObservableCollection<Target> targets)
+        public static SubWindow Show(ObservableCollection<Target> targets)
         {
             SubWindow subWindow = new SubWindow(targets);
             subWindow.Show();
